@@ -1,0 +1,68 @@
+using System;
+using System.ServiceModel;
+using svcV9712Auth = FENVARIA.svcV9712Auth;
+
+namespace FENVARIA.OTCS.V9712
+{
+    /// <summary>
+    /// Gets authentication tokens for the document management service, using the same binding setup
+    /// as DocMgmt.
+    /// </summary>
+    class Security
+    {
+        internal static string GetAuthToken(string url, bool sso, string userName, string password, string svc)
+        {
+            try
+            {
+                var binding = new BasicHttpBinding
+                {
+                    MaxBufferSize = int.MaxValue,
+                    MaxReceivedMessageSize = int.MaxValue,
+                    MaxBufferPoolSize = int.MaxValue
+                };
+                binding.ReaderQuotas = new System.Xml.XmlDictionaryReaderQuotas
+                {
+                    MaxArrayLength = int.MaxValue,
+                    MaxBytesPerRead = int.MaxValue,
+                    MaxDepth = int.MaxValue,
+                    MaxNameTableCharCount = int.MaxValue,
+                    MaxStringContentLength = int.MaxValue
+                };
+                BasicHttpSecurity security = binding.Security;
+                HttpTransportSecurity httpTransport = security.Transport;
+                var endpointAddress = new EndpointAddress(url + "/Authentication" + svc);
+                // As in DocMgmt, an https URL uses transport security without Windows credentials,
+                // even when sso is set.
+                if ("https" == new Uri(url).Scheme.ToLower())
+                {
+                    security.Mode = BasicHttpSecurityMode.Transport;
+                    httpTransport.ClientCredentialType = HttpClientCredentialType.None;
+                    httpTransport.ProxyCredentialType = HttpProxyCredentialType.None;
+                    httpTransport.Realm = "";
+                }
+                else if (sso)
+                {
+                    security.Mode = BasicHttpSecurityMode.TransportCredentialOnly;
+                    httpTransport.ClientCredentialType = HttpClientCredentialType.Windows;
+                }
+                var authenticationClient = new svcV9712Auth.AuthenticationClient(binding, endpointAddress);
+                // With sso the given userName and password are ignored; the token is requested by
+                // impersonating the current Windows user, which needs the Windows credential sent
+                // by the binding.
+                if (sso)
+                {
+                    var authentication = new svcV9712Auth.OTAuthentication();
+                    userName = Environment.UserName;
+                    var token = authenticationClient.ImpersonateUser(ref authentication, userName);
+                    return token;
+                }
+                else
+                {
+                    var token = authenticationClient.AuthenticateUser(userName, password);
+                    return token;
+                }
+            }
+            catch (Exception e) { throw new Exception("Failed to get token: " + e.Message); }
+        }
+    }
+}
