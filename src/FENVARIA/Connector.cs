@@ -102,6 +102,22 @@ namespace FENVARIA
 		}
 
 		/// <summary>
+		/// A connection to the content server, in one of its protocol generations.
+		/// </summary>
+		interface IConnector
+		{
+			Folder RootFolder { get; }
+			Category RootCategory { get; }
+			bool Connected { get; }
+			void Close();
+			List<Folder> GetFolders(Folder folder);
+			string GetPath(long id);
+			List<Category> GetCategories(Category category);
+			List<string> GetAttributes(Category category);
+			void UploadFile(string sourceFileName, long folderId, string fileName, int overwriteMode, string description, long categoryId, IDictionary<string, string> indexData, string dateFormat);
+		}
+
+		/// <summary>
 		/// Per-session text logging; every write goes to a fresh timestamped file.
 		/// </summary>
 		public class Log
