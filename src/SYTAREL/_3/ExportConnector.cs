@@ -1,4 +1,4 @@
-using CB.Common;
+using GALRANIA.Common;
 using Kofax.Eclipse.Base;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using CB.Common;
+using GALRANIA.Common;
 using FENVARIA.OTCS;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;

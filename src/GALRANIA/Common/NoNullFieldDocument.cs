@@ -1,0 +1,66 @@
+using Kofax.Eclipse.Base;
+using System;
+
+namespace GALRANIA.Common
+{
+    /// <summary>
+    /// A document whose existing index fields never give null: a null value becomes "". A label
+    /// that no index field has still gives null.
+    /// </summary>
+    internal class NoNullFieldDocument : IDocument
+    {
+        private readonly IDocument m_Document;
+
+        internal NoNullFieldDocument(IDocument document)
+        {
+            m_Document = document;
+        }
+
+        public int Number
+        {
+            get { return m_Document.Number; }
+        }
+
+        public int PageCount
+        {
+            get { return m_Document.PageCount; }
+        }
+
+        public IPage GetPage(int index)
+        {
+            return m_Document.GetPage(index);
+        }
+
+        public int IndexDataCount
+        {
+            get { return m_Document.IndexDataCount; }
+        }
+
+        public string GetIndexDataLabel(int index)
+        {
+            return m_Document.GetIndexDataLabel(index);
+        }
+
+        public string GetIndexDataValue(int index)
+        {
+            return m_Document.GetIndexDataValue(index) ?? string.Empty;
+        }
+
+        /// <summary>
+        /// Labels are compared ignoring case, as the connector checks its mapping against the
+        /// job's index fields.
+        /// </summary>
+        public string GetIndexDataValue(string label)
+        {
+            string value = m_Document.GetIndexDataValue(label);
+            for (int i = 0; null == value && i < m_Document.IndexDataCount; i++)
+            {
+                if (0 == string.Compare(m_Document.GetIndexDataLabel(i), label, StringComparison.CurrentCultureIgnoreCase))
+                {
+                    value = string.Empty;
+                }
+            }
+            return value;
+        }
+    }
+}
