@@ -169,7 +169,7 @@ namespace FENVARIA
 				}
 			}
 
-			internal void Write(string functionName, string[] content)
+			internal void Write(string functionName, params string[] content)
 			{
 				if (m_Log)
 				{
