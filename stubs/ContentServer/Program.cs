@@ -5,6 +5,8 @@ using System;
 using System.IO;
 using System.Threading;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("ExportConnector.Tests")]
+
 namespace ContentServer
 {
 	static class Program
