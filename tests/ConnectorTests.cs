@@ -155,7 +155,7 @@ namespace ExportConnector.Tests
             Assert.Equal(new byte[] { 1 }, File.ReadAllBytes(Version(1)));
             Assert.Equal(new byte[] { 2 }, File.ReadAllBytes(Version(2)));
             Assert.Contains("versions=2 bytes=1 comment=\"first\" category=Invoice {Supplier=Other;", Lines("AddVersion Enterprise/Scans/a/b/doc.pdf ").Single());
-            Assert.Contains("versions=2 bytes=1 comment=\"second\"", Lines("UpdateNode Enterprise/Scans/a/b/doc.pdf ").Single());
+            Assert.Contains("versions=2 bytes=1 comment=\"second\" category=Invoice {Supplier=Other;", Lines("UpdateNode Enterprise/Scans/a/b/doc.pdf ").Single());
             Assert.Equal(2, Lines("CreateFolder").Length);
         }
 

@@ -236,6 +236,7 @@ namespace FENVARIA.OTCS.EvnoVex
               // The description is applied as a node comment after AddVersion, so a failure in
               // UpdateNode leaves the new version in place with the old comment.
               docNode.Comment = description;
+              docNode.Metadata = metadata;
               m_DocMgmtService.UpdateNode(this.m_Authentication, docNode);
             }
           }

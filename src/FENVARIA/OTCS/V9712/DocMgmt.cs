@@ -173,6 +173,7 @@ namespace FENVARIA.OTCS.V9712
                             var metadata = GetMetadata(docNode.ID, catsList, indexData, dateFormat);
                             m_DocMgmtService.AddVersion(ref m_Authentication, docNode.ID, metadata, attachment);
                             docNode.Comment = description;
+                            docNode.Metadata = metadata;
                             m_DocMgmtService.UpdateNode(ref m_Authentication, docNode);
                             return;
                     }
