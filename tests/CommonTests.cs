@@ -1,7 +1,10 @@
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using GALRANIA.Common;
 using Kofax.Eclipse.Base;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -69,6 +72,26 @@ namespace ExportConnector.Tests
         public void InvalidTemplateThrows(string template)
         {
             Assert.Throws<FormatException>(() => EvaluateDocumentName.Instance.Evaluate(template, "B", DateTime.Now, 1, 1, DateTime.Now, new List<string> { "a", "b" }));
+        }
+
+        [Fact]
+        public void NameBuiltFromTheMenuRoundTripsThroughNormalizeAndLocalize()
+        {
+            using (Container components = new Container())
+            using (TextEdit textEdit = new TextEdit())
+            {
+                PopupMenu menu = new PopupMenu(components) { Manager = new BarManager(components) };
+                EvaluateDocumentName.Instance.UpdateMenu(menu, (sender, e) => EvaluateText.UpdateText(textEdit, e.Item), new List<string> { "Date", "Customer" });
+                textEdit.Text = "{Batch name}-XX";
+                textEdit.SelectionStart = 13;
+                textEdit.SelectionLength = 2;
+                ((BarSubItem)menu.ItemLinks.Last().Item).ItemLinks[1].Item.PerformClick();
+                Assert.Equal("{Batch name}-{Index:Customer}", textEdit.Text);
+
+                string stored = EvaluateDocumentName.Instance.Normalize(textEdit.Text);
+                Assert.Equal("{Batch name}-{Index:2}", stored);
+                Assert.Equal(textEdit.Text, EvaluateDocumentName.Instance.Localize(stored));
+            }
         }
 
         [Theory]

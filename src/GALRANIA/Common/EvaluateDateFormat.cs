@@ -1,3 +1,5 @@
+using DevExpress.XtraBars;
+using System.Collections.Generic;
 using System.Text;
 
 namespace GALRANIA.Common
@@ -24,6 +26,18 @@ namespace GALRANIA.Common
 
         private EvaluateDateFormat()
         {
+        }
+
+        /// <summary>
+        /// Fills the menu with one item per token. The index fields play no part in a date format.
+        /// </summary>
+        internal void UpdateMenu(PopupMenu menu, ItemClickEventHandler handler, List<string> indexFieldNames)
+        {
+            menu.ItemLinks.Clear();
+            for (int token = 0; token < m_Tokens.GetLength(0); ++token)
+            {
+                menu.AddItem(EvaluateText.NewItem(menu.Manager, m_Tokens[token, 0] + " - " + m_Tokens[token, 2], m_Tokens[token, 0], m_Tokens[token, 2] + ". Any other text is kept as it is.", handler));
+            }
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using DevExpress.XtraBars;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -23,6 +24,33 @@ namespace GALRANIA.Common
 
         private EvaluateDocumentName()
         {
+        }
+
+        /// <summary>
+        /// Fills the menu with the variables, the index fields in a sub menu, and records the
+        /// index field labels for Normalize and Localize.
+        /// </summary>
+        internal void UpdateMenu(PopupMenu menu, ItemClickEventHandler handler, List<string> indexFieldNames)
+        {
+            const string dateHint = " The date format after the colon uses YYYY, YY, MM, DD, hh, mm and ss.";
+            m_IndexFieldNames = new List<string>(indexFieldNames);
+
+            menu.ItemLinks.Clear();
+            menu.AddItem(EvaluateText.NewItem(menu.Manager, "Batch name", "{Batch name}", "The name of the batch.", handler));
+            menu.AddItem(EvaluateText.NewItem(menu.Manager, "Document number", "{Document number}", "The number of the document in the batch.", handler));
+            menu.AddItem(EvaluateText.NewItem(menu.Manager, "Page count", "{Page count}", "The number of pages of the document.", handler));
+            menu.AddItem(EvaluateText.NewItem(menu.Manager, "Export start", "{Export start:YYYYMMDD}", "The date and time when the export of the batch started." + dateHint, handler));
+            menu.AddItem(EvaluateText.NewItem(menu.Manager, "Current date", "{Current date:YYYYMMDD}", "The date and time when the document is exported." + dateHint, handler));
+
+            if (0 < m_IndexFieldNames.Count)
+            {
+                BarSubItem indexFields = new BarSubItem(menu.Manager, "Index field");
+                foreach (string label in m_IndexFieldNames)
+                {
+                    indexFields.AddItem(EvaluateText.NewItem(menu.Manager, label, "{Index:" + label + "}", "The value of the index field '" + label + "'.", handler));
+                }
+                menu.AddItem(indexFields);
+            }
         }
 
         /// <summary>
