@@ -7,41 +7,13 @@ namespace GALRANIA.Common
     /// A document whose existing index fields never give null: a null value becomes "". A label
     /// that no index field has still gives null.
     /// </summary>
-    internal class NoNullFieldDocument : IDocument
+    internal class NoNullFieldDocument : DocumentWrapper
     {
-        private readonly IDocument m_Document;
-
-        internal NoNullFieldDocument(IDocument document)
+        internal NoNullFieldDocument(IDocument document) : base(document)
         {
-            m_Document = document;
         }
 
-        public int Number
-        {
-            get { return m_Document.Number; }
-        }
-
-        public int PageCount
-        {
-            get { return m_Document.PageCount; }
-        }
-
-        public IPage GetPage(int index)
-        {
-            return m_Document.GetPage(index);
-        }
-
-        public int IndexDataCount
-        {
-            get { return m_Document.IndexDataCount; }
-        }
-
-        public string GetIndexDataLabel(int index)
-        {
-            return m_Document.GetIndexDataLabel(index);
-        }
-
-        public string GetIndexDataValue(int index)
+        public override string GetIndexDataValue(int index)
         {
             return m_Document.GetIndexDataValue(index) ?? string.Empty;
         }
@@ -50,7 +22,7 @@ namespace GALRANIA.Common
         /// Labels are compared ignoring case, as the connector checks its mapping against the
         /// job's index fields.
         /// </summary>
-        public string GetIndexDataValue(string label)
+        public override string GetIndexDataValue(string label)
         {
             string value = m_Document.GetIndexDataValue(label);
             for (int i = 0; null == value && i < m_Document.IndexDataCount; i++)

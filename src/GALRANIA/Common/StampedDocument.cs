@@ -10,50 +10,17 @@ namespace GALRANIA.Common
     /// A document whose page images carry a demonstration stamp, for the connector in
     /// demonstration mode. Everything else comes from the wrapped document.
     /// </summary>
-    internal class StampedDocument : IDocument
+    internal class StampedDocument : DocumentWrapper
     {
         private const string Stamp = "DEMONSTRATION";
 
-        private readonly IDocument m_Document;
-
-        internal StampedDocument(IDocument document)
+        internal StampedDocument(IDocument document) : base(document)
         {
-            m_Document = document;
         }
 
-        public int Number
-        {
-            get { return m_Document.Number; }
-        }
-
-        public int PageCount
-        {
-            get { return m_Document.PageCount; }
-        }
-
-        public IPage GetPage(int index)
+        public override IPage GetPage(int index)
         {
             return new StampedPage(m_Document.GetPage(index));
-        }
-
-        public int IndexDataCount
-        {
-            get { return m_Document.IndexDataCount; }
-        }
-
-        public string GetIndexDataLabel(int index)
-        {
-            return m_Document.GetIndexDataLabel(index);
-        }
-
-        public string GetIndexDataValue(int index)
-        {
-            return m_Document.GetIndexDataValue(index);
-        }
-
-        public string GetIndexDataValue(string label)
-        {
-            return m_Document.GetIndexDataValue(label);
         }
 
         private class StampedPage : IPage
