@@ -363,7 +363,8 @@ namespace ExportConnector.Tests
                     Click(Open("BrowseFolderDialog"), "btnOK");
                     return true;
                 },
-                () => null == Open("BrowseFolderDialog") && Ok(() => Click(d, "btnCategory")),
+                // Each wait below is for what the dialog does after the modal one has returned.
+                () => "Enterprise/Scans" == Get<TextEdit>(d, "txtRootFolder").Text && Ok(() => Click(d, "btnCategory")),
                 () =>
                 {
                     if (null == Open("SelectCategoryDialog") || !tree("SelectCategoryDialog").Nodes.Any())
@@ -376,9 +377,9 @@ namespace ExportConnector.Tests
                 },
                 () =>
                 {
-                    if (null != Open("SelectCategoryDialog"))
+                    if (null != Open("SelectCategoryDialog") || !Field<TreeList>(d, "lstMapping").Nodes.Any())
                         return false;
-                    Assert.Equal(("Enterprise/Scans", "Categories/Capture/Invoice"), (Get<TextEdit>(d, "txtRootFolder").Text, Get<TextEdit>(d, "txtCategory").Text));
+                    Assert.Equal("Categories/Capture/Invoice", Get<TextEdit>(d, "txtCategory").Text);
                     var rows = Field<TreeList>(d, "lstMapping").Nodes.ToDictionary(node => (string)node.GetValue(Field<TreeListColumn>(d, "colOTCS")));
                     Assert.Equal(new[] { "Supplier", "Amount", "Invoice date", "Order:Number", "Order:Line count" }, rows.Keys);
                     rows["Supplier"].SetValue(Field<TreeListColumn>(d, "colExpress"), "Customer");
