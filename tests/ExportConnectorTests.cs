@@ -48,6 +48,9 @@ namespace ExportConnector.Tests
 
         public ExportConnectorTests()
         {
+            // As the host stand-in does under Mono: no synchronization context for the forms of
+            // this thread, or a blocking SOAP call waits on it (see stubs/Host/Program.cs).
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(m_Home, "config"));
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(m_Home, "data"));
             var listener = new TcpListener(IPAddress.Loopback, 0);

@@ -22,6 +22,12 @@ namespace Host
         [STAThread]
         private static int Main(string[] args)
         {
+            // Under Mono, a blocking SOAP call made on a thread whose forms installed a
+            // WindowsFormsSynchronizationContext can wait for a continuation that System.Net posts
+            // to that same blocked thread, and fails after a minute. The host's thread gets none.
+            // (Without a display no form opens, and touching Windows Forms would fail.)
+            if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
+                System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             string connector = null;
             var words = new List<string>();
             for (int i = 0; i < args.Length; i++)

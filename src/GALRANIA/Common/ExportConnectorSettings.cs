@@ -87,16 +87,6 @@ namespace GALRANIA.Common
         /// </summary>
         internal static void CreateInstance(string stringId, string serialNumber, int level)
         {
-            // Setup and StartRelease call this first, before any form exists. Under Mono, a blocking
-            // SOAP call made on a thread with a WindowsFormsSynchronizationContext (installed by the
-            // first form) can wait for a continuation that System.Net posts to that same blocked
-            // thread, and fails after a minute with "The operation has timed out". Without the
-            // context the continuation runs on the thread pool. (With no display no form can open,
-            // and the setting itself would fail to start Mono's Windows Forms.)
-            if (null != Type.GetType("Mono.Runtime") && !string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
-            {
-                System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
-            }
             Instance = new ExportConnectorSettings(stringId, serialNumber, level);
         }
 
