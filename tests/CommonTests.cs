@@ -19,41 +19,6 @@ namespace ExportConnector.Tests
     /// </summary>
     public class CommonTests
     {
-        private class Page : IPage
-        {
-            public int Number => 1;
-            public Image GetImage()
-            {
-                Bitmap image = new Bitmap(260, 120);
-                using (Graphics graphics = Graphics.FromImage(image))
-                {
-                    graphics.Clear(Color.White);
-                }
-                return image;
-            }
-        }
-
-        private class Document : IDocument
-        {
-            internal string[] Labels = new string[0];
-            internal string[] Values = new string[0];
-            public int Number => 7;
-            public int PageCount { get; set; } = 1;
-            public IPage GetPage(int index) => new Page();
-            public int IndexDataCount => Labels.Length;
-            public string GetIndexDataLabel(int index) => Labels[index];
-            public string GetIndexDataValue(int index) => Values[index];
-            public string GetIndexDataValue(string label) => Array.IndexOf(Labels, label) < 0 ? null : Values[Array.IndexOf(Labels, label)];
-        }
-
-        private class Batch : IBatch
-        {
-            internal Document[] Documents;
-            public string Name => "B";
-            public int DocumentCount => Documents.Length;
-            public IDocument GetDocument(int index) => Documents[index];
-        }
-
         [Fact]
         public void EvaluatesEveryVariableKind()
         {
@@ -131,7 +96,7 @@ namespace ExportConnector.Tests
         {
             using (Bitmap image = (Bitmap)new StampedDocument(new Document()).GetPage(0).GetImage())
             {
-                Assert.Equal(new Size(260, 120), image.Size);
+                Assert.Equal(new Size(240, 80), image.Size);
                 Assert.Contains(Enumerable.Range(0, image.Width), x => image.GetPixel(x, image.Height / 2).ToArgb() != Color.White.ToArgb());
             }
         }

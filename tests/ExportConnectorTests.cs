@@ -90,37 +90,11 @@ namespace ExportConnector.Tests
             public IIndexField[] IndexFields => Labels.Select(label => new IndexField { Label = label }).ToArray();
         }
 
-        private class Page : IPage
-        {
-            public int Number => 1;
-            public Image GetImage()
-            {
-                var image = new Bitmap(240, 80);
-                using (Graphics graphics = Graphics.FromImage(image))
-                    graphics.Clear(Color.White);
-                return image;
-            }
-        }
+        /// <summary>A document of the job, two pages by default.</summary>
+        private static Document Invoice(int pages = 2) =>
+            new Document { Labels = Labels, Values = new[] { "INV-1001", "Acme Ltd", "20240305" }, PageCount = pages };
 
-        private class Document : IDocument
-        {
-            internal string[] Values = { "INV-1001", "Acme Ltd", "20240305" };
-            public int Number => 1;
-            public int PageCount { get; set; } = 2;
-            public IPage GetPage(int index) => new Page();
-            public int IndexDataCount => Labels.Length;
-            public string GetIndexDataLabel(int index) => Labels[index];
-            public string GetIndexDataValue(int index) => Values[index];
-            public string GetIndexDataValue(string label) => Array.IndexOf(Labels, label) < 0 ? null : Values[Array.IndexOf(Labels, label)];
-        }
-
-        private class Batch : IBatch
-        {
-            internal Document[] Documents = { new Document() };
-            public string Name => "Batch001";
-            public int DocumentCount => Documents.Length;
-            public IDocument GetDocument(int index) => Documents[index];
-        }
+        private static Batch Invoices() => new Batch { Documents = new[] { Invoice() } };
 
         private class Converter : IDocumentOutputConverter
         {
@@ -451,8 +425,8 @@ namespace ExportConnector.Tests
         {
             Connector connector = Create(Settings(v9712, webService));
 
-            Export(connector, new Batch());
-            Export(connector, new Batch());
+            Export(connector, Invoices());
+            Export(connector, Invoices());
 
             Assert.StartsWith("CreateFolder Enterprise/Scans/Acme Ltd id=", Lines("CreateFolder").Single());
             Assert.EndsWith("versions=1 bytes=" + new FileInfo(Path.Combine(m_Home, "out", "Enterprise", "Scans", "Acme Ltd", "INV-1001", "v1")).Length +
@@ -470,7 +444,7 @@ namespace ExportConnector.Tests
         public void In_demonstration_mode_a_batch_over_10_documents_or_100_pages_is_refused(int documents, int pages, bool refused)
         {
             Connector connector = Create(Settings());
-            var batch = new Batch { Documents = Enumerable.Range(0, documents).Select(i => new Document { PageCount = pages }).ToArray() };
+            var batch = new Batch { Documents = Enumerable.Range(0, documents).Select(i => Invoice(pages)).ToArray() };
             object release = connector.StartRelease(Exporters, new Job().IndexFields, m_ReleaseData, new License());
             try
             {
@@ -496,7 +470,7 @@ namespace ExportConnector.Tests
             Connector connector = Create(Settings());
 
             Exception e = null;
-            Drive(() => e = Record.Exception(() => Export(connector, new Batch())),
+            Drive(() => e = Record.Exception(() => Export(connector, Invoices())),
                 () => Answer("No", message => Assert.EndsWith("a stamp may be applied to some or all images." + Environment.NewLine + Environment.NewLine + "Do you want to export batch Batch001?", message)));
 
             Assert.Equal("Export cancelled by user.", e.Message);
@@ -523,7 +497,7 @@ namespace ExportConnector.Tests
                 case "Index": settings.DocumentName = "{Index:4}"; break;
             }
 
-            Assert.Equal(message, Assert.Throws<Exception>(() => Export(Create(settings), new Batch())).Message);
+            Assert.Equal(message, Assert.Throws<Exception>(() => Export(Create(settings), Invoices())).Message);
             Assert.Empty(Lines("CreateDocument"));
         }
 
@@ -535,12 +509,12 @@ namespace ExportConnector.Tests
             string log = Path.Combine(m_Home, "data", Connector.StringId, "Log");
             Exception e = null;
 
-            Drive(() => e = Record.Exception(() => Export(Create(settings), new Batch())),
+            Drive(() => e = Record.Exception(() => Export(Create(settings), Invoices())),
                 () => Answer("No", message => Assert.StartsWith("Logging is enabled." + "\r\n\r\nThe communication information will be saved in:\r\n" + log + "\r\n", message)));
             Assert.Equal("Export cancelled by user.", e.Message);
             Assert.False(Directory.Exists(log));
 
-            Drive(() => Export(Create(settings), new Batch()), () => Answer("Yes", message => { }));
+            Drive(() => Export(Create(settings), Invoices()), () => Answer("Yes", message => { }));
             string[] files = Directory.GetFiles(Path.Combine(log, "000")).Select(file => Path.GetFileName(file).Split(' ').Last()).ToArray();
             Assert.Contains("Version.txt", files);
             Assert.Contains("CreateDocument.txt", files);
