@@ -26,14 +26,24 @@ namespace ExportConnector.Tests
 
         public ConnectorTests()
         {
+            m_Server = StartStandIn(m_Out, m_Lines, out m_Url);
+        }
+
+        /// <summary>
+        /// Starts the content-server stand-in on a free port of 127.0.0.1; its printed lines go to
+        /// lines, its stored versions under outDir.
+        /// </summary>
+        internal static ContentServer.Server StartStandIn(string outDir, StringWriter lines, out string url)
+        {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            TextWriter print = TextWriter.Synchronized(m_Lines);
-            m_Server = new ContentServer.Server(new ContentServer.Store(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml"), m_Out, print), print);
-            m_Server.Start("http://127.0.0.1:" + port + "/les-services/");
-            m_Url = "http://127.0.0.1:" + port + "/les-services";
+            TextWriter print = TextWriter.Synchronized(lines);
+            var server = new ContentServer.Server(new ContentServer.Store(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml"), outDir, print), print);
+            server.Start("http://127.0.0.1:" + port + "/les-services/");
+            url = "http://127.0.0.1:" + port + "/les-services";
+            return server;
         }
 
         public void Dispose()

@@ -14,8 +14,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -53,14 +51,7 @@ namespace ExportConnector.Tests
             WindowsFormsSynchronizationContext.AutoInstall = false;
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(m_Home, "config"));
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(m_Home, "data"));
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            TextWriter print = TextWriter.Synchronized(m_Lines);
-            m_Server = new ContentServer.Server(new ContentServer.Store(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml"), Path.Combine(m_Home, "out"), print), print);
-            m_Server.Start("http://127.0.0.1:" + port + "/les-services/");
-            m_Url = "http://127.0.0.1:" + port + "/les-services";
+            m_Server = ConnectorTests.StartStandIn(Path.Combine(m_Home, "out"), m_Lines, out m_Url);
         }
 
         public void Dispose()
