@@ -170,6 +170,20 @@ namespace ExportConnector.Tests
         }
 
         [Theory, MemberData(nameof(Generations))]
+        public void A_new_version_sets_the_values_of_its_own_category_and_not_of_one_whose_id_holds_its_digits(bool v9712, int webService)
+        {
+            IConnector connector = Connect(v9712, webService);
+            File.WriteAllBytes(m_File, new byte[] { 1 });
+            // Mail's id 100050 holds Invoice's 10005, and both have a Supplier.
+            long mail = connector.GetCategories(connector.RootCategory)[1].Id;
+            connector.UploadFile(m_File, connector.GetFolders(connector.RootFolder)[0].Id, "doc.pdf", 0, "", mail, new Dictionary<string, string> { { "Supplier", "Mail Co" } }, "DD.MM.YYYY");
+
+            Upload(connector, "doc.pdf", 1, "", Values("ACME"), new byte[] { 2 });
+
+            Assert.Contains("category=Mail {Sender=; Supplier=Mail Co} category=Invoice {Supplier=ACME;", Lines("UpdateNode").Single());
+        }
+
+        [Theory, MemberData(nameof(Generations))]
         public void UploadFile_refuses_values_that_fit_no_attribute_and_a_missing_category(bool v9712, int webService)
         {
             IConnector connector = Connect(v9712, webService);

@@ -270,6 +270,7 @@ namespace FENVARIA
 			{
 				if (m_Connected)
 				{
+					m_DocMgmt.Close();
 					m_DocMgmt = null;
 					m_Connected = false;
 					m_Url = string.Empty;

@@ -53,7 +53,7 @@ namespace ContentServer
 			foreach (var child in element.Elements())
 			{
 				var type = child.Name.LocalName;
-				var item = New(parent, (string)child.Attribute("name"), type, type != "Category");
+				var item = New(parent, (string)child.Attribute("name"), type, type != "Category", (long?)child.Attribute("id"));
 				if (type == "Category")
 					item.Definition = child;
 				else
@@ -68,9 +68,9 @@ namespace ContentServer
 			return item;
 		}
 
-		Item New(Item parent, string name, string type, bool isContainer)
+		Item New(Item parent, string name, string type, bool isContainer, long? id = null)
 		{
-			return Add(new Item { Id = ++m_NextId, ParentId = parent.Id, VolumeId = parent.VolumeId, Parent = parent, Name = name, Type = type, IsContainer = isContainer });
+			return Add(new Item { Id = id ?? ++m_NextId, ParentId = parent.Id, VolumeId = parent.VolumeId, Parent = parent, Name = name, Type = type, IsContainer = isContainer });
 		}
 
 		// Sessions

@@ -137,6 +137,13 @@ namespace FENVARIA.OTCS.EvnoVex
 		}
 		// Public Methods
 
+		/// <summary>
+		/// Releases the service proxy's channel.
+		/// </summary>
+		public void Close ()
+		{
+			m_DocMgmtService.Abort ();
+		}
 
 		/// <summary>
 		/// CreateFolder
@@ -413,9 +420,9 @@ namespace FENVARIA.OTCS.EvnoVex
 					// set attributes to their values
 					var catIdStr = catId.ToString();
 					foreach (var attrGroup in attrGroups) {
-						// This is a substring test on the key, so category 12 also matches group
-						// keys that contain "123".
-						if (attrGroup.Key.Contains (catIdStr)) {
+						// The id must be the key's whole leading segment, as in PrepareMetadata, so
+						// category 12 matches "12.1" but not "123.1".
+						if ((attrGroup.Key + ".").StartsWith (catIdStr + ".")) {
 							foreach (var indexPair in indexData)
 							{
 								var attrName = "";
@@ -492,6 +499,7 @@ namespace FENVARIA.OTCS.EvnoVex
 		/// <exception cref="System.Exception">Failed to get token: " + ex.Message</exception>
 		internal static string GetAuthToken (string url, bool sso, string userName, string password, string svc)
 		{
+			AuthenticationClient aut = null;
 			try
 			{
 				// The large quotas are needed for documents and category templates to get past the
@@ -506,15 +514,14 @@ namespace FENVARIA.OTCS.EvnoVex
 				var httpSecurity = protocolBinding.Security;
 				var transportSecurity = httpSecurity.Transport;
 
-				// Over HTTPS the server authenticates the session through the token, so no HTTP
-				// credentials are sent. Only plain HTTP with sso uses Windows credentials at the
-				// transport level.
+				// Over HTTPS only sso sends HTTP credentials: the impersonation below relies on
+				// the Windows credentials at the transport level, as over plain HTTP.
 				if ("https" == (new Uri(url).Scheme).ToLower())
 				{
 					// Enable SSL transport security
 					httpSecurity.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
 
-					transportSecurity.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.None;
+					transportSecurity.ClientCredentialType = sso ? System.ServiceModel.HttpClientCredentialType.Windows : System.ServiceModel.HttpClientCredentialType.None;
 
 					transportSecurity.ProxyCredentialType = System.ServiceModel.HttpProxyCredentialType.None;
 
@@ -529,7 +536,7 @@ namespace FENVARIA.OTCS.EvnoVex
 				}
 				var aut_EndpointAddress = new System.ServiceModel.EndpointAddress(url + "/Authentication" + svc);
 
-				var aut = new AuthenticationClient(protocolBinding, aut_EndpointAddress);
+				aut = new AuthenticationClient(protocolBinding, aut_EndpointAddress);
 
 
 				// Authenticate user
@@ -548,6 +555,8 @@ namespace FENVARIA.OTCS.EvnoVex
                 }
 			} catch (Exception ex) {
 				throw new Exception ("Failed to get token: " + ex.Message);
+			} finally {
+				aut?.Abort ();
 			}
 		}
 

@@ -56,6 +56,7 @@ namespace FENVARIA.OTCS.V9712
 		{
 			if (m_Connected)
 			{
+				m_DocMgmt.Close();
 				m_DocMgmt = null;
 				m_Connected = false;
 				m_Url = string.Empty;

@@ -60,6 +60,14 @@ namespace FENVARIA.OTCS.V9712
             catch (Exception e) { throw new Exception("Failed to initialize Doc Management service: " + e.Message); }
         }
 
+        /// <summary>
+        /// Releases the service proxy's channel.
+        /// </summary>
+        public void Close()
+        {
+            m_DocMgmtService.Abort();
+        }
+
         public svcV9712DocMgmt.Node GetRootNode(string label, string nodeType)
         {
             try
@@ -312,9 +320,9 @@ namespace FENVARIA.OTCS.V9712
                     // Find corresponding category by Id
                     foreach (var ag in attrGroups)
                     {
-                        // This is a substring match, so category 12 also matches a group whose key
-                        // contains 123 or 512.
-                        if (ag.Key.Contains(catId))
+                        // The ID must be the key's whole leading segment, as in PrepareMetadata,
+                        // so category 12 matches "12.1" but not "123.1" or "512.1".
+                        if ((ag.Key + ".").StartsWith(catId + "."))
                         {
                             foreach (var i in indexData)
                             {

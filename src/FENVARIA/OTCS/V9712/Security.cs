@@ -12,6 +12,7 @@ namespace FENVARIA.OTCS.V9712
     {
         internal static string GetAuthToken(string url, bool sso, string userName, string password, string svc)
         {
+            svcV9712Auth.AuthenticationClient authenticationClient = null;
             try
             {
                 var binding = new BasicHttpBinding
@@ -31,12 +32,12 @@ namespace FENVARIA.OTCS.V9712
                 BasicHttpSecurity security = binding.Security;
                 HttpTransportSecurity httpTransport = security.Transport;
                 var endpointAddress = new EndpointAddress(url + "/Authentication" + svc);
-                // As in DocMgmt, an https URL uses transport security without Windows credentials,
-                // even when sso is set.
+                // An https URL uses transport security; with sso it sends the Windows credential
+                // that the impersonation below relies on, as plain http does.
                 if ("https" == new Uri(url).Scheme.ToLower())
                 {
                     security.Mode = BasicHttpSecurityMode.Transport;
-                    httpTransport.ClientCredentialType = HttpClientCredentialType.None;
+                    httpTransport.ClientCredentialType = sso ? HttpClientCredentialType.Windows : HttpClientCredentialType.None;
                     httpTransport.ProxyCredentialType = HttpProxyCredentialType.None;
                     httpTransport.Realm = "";
                 }
@@ -45,7 +46,7 @@ namespace FENVARIA.OTCS.V9712
                     security.Mode = BasicHttpSecurityMode.TransportCredentialOnly;
                     httpTransport.ClientCredentialType = HttpClientCredentialType.Windows;
                 }
-                var authenticationClient = new svcV9712Auth.AuthenticationClient(binding, endpointAddress);
+                authenticationClient = new svcV9712Auth.AuthenticationClient(binding, endpointAddress);
                 // With sso the given userName and password are ignored; the token is requested by
                 // impersonating the current Windows user, which needs the Windows credential sent
                 // by the binding.
@@ -63,6 +64,7 @@ namespace FENVARIA.OTCS.V9712
                 }
             }
             catch (Exception e) { throw new Exception("Failed to get token: " + e.Message); }
+            finally { authenticationClient?.Abort(); }
         }
     }
 }
