@@ -362,8 +362,16 @@ namespace ExportConnector.Tests
                     insert("Invoice number");
                     Assert.Equal("Invoices/@Customer/@Invoice number", Get<LabelControl>(d, "txtSampleDocumentName").Text);
 
+                    // The saved file type (the default PDF) is not among the job's converters.
                     Assert.Equal(new[] { "PNG" }, Get<ComboBoxEdit>(d, "lstFileType").Items.Cast<object>().Select(item => item.ToString()));
+                    Click(d, "btnOK");
+                    return true;
+                },
+                () => Answer("OK", message => Assert.Equal("Please select a file type.", message)),
+                () =>
+                {
                     Get<ComboBoxEdit>(d, "lstFileType").SelectedIndex = 0;
+                    ((SYTAREL._3.Dialogs.SetupDialog)d).FileType = ConverterId;
                     Get<Button>(d, "btnFileType").PerformClick();
                     Assert.Equal("shown", m_ReleaseData["PNG.Setup"]);
                     Click(d, "btnActivate");

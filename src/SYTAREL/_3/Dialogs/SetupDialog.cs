@@ -497,11 +497,12 @@ namespace SYTAREL._3.Dialogs
         }
 
         /// <summary>
-        /// Fires when the selection is cleared as well. In that case SelectedItem is null.
+        /// Fires when the selection is cleared as well. In that case SelectedItem is null and
+        /// Setup... is disabled.
         /// </summary>
         private void lstFileType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            btnFileType.Enabled = ((FileType)lstFileType.SelectedItem).IsCustomizable;
+            btnFileType.Enabled = null != lstFileType.SelectedItem && ((FileType)lstFileType.SelectedItem).IsCustomizable;
         }
 
         private void btnFileType_Click(object sender, EventArgs e)
@@ -524,6 +525,7 @@ namespace SYTAREL._3.Dialogs
                 m_RootFolder = browseFolderDialog.Folder;
                 txtRootFolder.Text = m_RootFolder.Path;
             }
+            browseFolderDialog.Dispose();
         }
 
         private void txtDocumentName_EditValueChanged(object sender, EventArgs e)
@@ -578,6 +580,7 @@ namespace SYTAREL._3.Dialogs
                     XtraMessageBox.Show(ex.Message, Text);
                 }
             }
+            selectCategoryDialog.Dispose();
         }
 
         /// <summary>
@@ -614,6 +617,12 @@ namespace SYTAREL._3.Dialogs
                 {
                     txtRootFolder.Focus();
                     throw new Exception("Please Browse to select a repository.");
+                }
+
+                if (null == lstFileType.SelectedItem)
+                {
+                    lstFileType.Focus();
+                    throw new Exception("Please select a file type.");
                 }
 
                 // Uses the same sample values as the preview, so a name that previews without
