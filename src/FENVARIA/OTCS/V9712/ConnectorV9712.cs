@@ -25,11 +25,11 @@ namespace FENVARIA.OTCS.V9712
 
 			// 0 selects the ".svc" endpoint form; any other value appends "?wsdl" to the service
 			// URLs.
-			var ssoextendpoint = (0 == webService) ? ".svc" : "?wsdl";
+			var wsType = (0 == webService) ? ".svc" : "?wsdl";
 
 			// The token is obtained once, when the connector is built. A token that expires later
 			// is never refreshed by this class.
-			this.m_DocMgmt = new DocMgmt( Security.GetAuthToken(m_Url, sso, userName, password, ssoextendpoint), m_Url, sso, ssoextendpoint);
+			this.m_DocMgmt = new DocMgmt( Security.GetAuthToken(m_Url, sso, userName, password, wsType), m_Url, sso, wsType);
 
 			var rootFolder = this.m_DocMgmt.GetRootNode("folder", "EnterpriseWS");
 			m_Log.Write("RootFolder", rootFolder.Name + ", " + rootFolder.ID.ToString());
