@@ -18,7 +18,7 @@ namespace FENVARIA
 		{
 			internal enum CategoryType { Unknown, Folder, CategoryFolder, Category };
 			internal string Name = string.Empty;
-			internal long Id = (long)-1; // Value from OTCS of ID
+			internal long Id = -1; // Value from OTCS of ID
 			internal string Path = string.Empty; // OT path
 			internal bool IsCategoryFolder;
 			internal CategoryType Type;
@@ -68,7 +68,7 @@ namespace FENVARIA
 		{
 			internal enum FolderType { Unknown, Folder, Project, CompoundDocument };
 			internal string Name = string.Empty;
-			internal long Id = (long)-1; // Value from OTCS of ID
+			internal long Id = -1; // Value from OTCS of ID
 			internal string Path = string.Empty; // OT path
 			internal FolderType Type;
 
@@ -251,15 +251,15 @@ namespace FENVARIA
 
 				m_DocMgmt = new DocMgmt(Security.GetAuthToken(m_Url, sso, userName, password, wsType), m_Url, sso, wsType);
 
-				Node def = m_DocMgmt.GetRootNode("folder", "EnterpriseWS");
+				Node rootFolder = m_DocMgmt.GetRootNode("folder", "EnterpriseWS");
 
-				m_Log.Write("RootFolder", def.Name + ", " + def.ID.ToString());
+				m_Log.Write("RootFolder", rootFolder.Name + ", " + rootFolder.ID.ToString());
 
-				RootFolder = new Folder(def.Name, def.ID, string.Empty, def.Type);
+				RootFolder = new Folder(rootFolder.Name, rootFolder.ID, string.Empty, rootFolder.Type);
 
-				Node def2 = m_DocMgmt.GetRootNode("category", "CategoriesWS");
-				m_Log.Write("RootCategory", def2.Name + ", " + def2.ID.ToString());
-				RootCategory = new Category(def2.Name, def2.ID, string.Empty, true, def2.Type);
+				Node rootCategory = m_DocMgmt.GetRootNode("category", "CategoriesWS");
+				m_Log.Write("RootCategory", rootCategory.Name + ", " + rootCategory.ID.ToString());
+				RootCategory = new Category(rootCategory.Name, rootCategory.ID, string.Empty, true, rootCategory.Type);
 
 				// Set only after both root lookups succeed. An exception during construction
 				// leaves the connector unconnected.
@@ -303,16 +303,16 @@ namespace FENVARIA
 				{
 					// Convert.ToInt32 throws OverflowException for ids outside the int range; this
 					// also applies to the folder and category ids in UploadFile.
-					var CategoryAttribs = m_DocMgmt.GetCategoryDefinition(Convert.ToInt32(category.Id));
+					var categoryDefinition = m_DocMgmt.GetCategoryDefinition(Convert.ToInt32(category.Id));
 
-					foreach (Attribute attribute in CategoryAttribs.Attributes)
+					foreach (Attribute attribute in categoryDefinition.Attributes)
 					{
 						if ("Set" == attribute.Type)
 						{
-							SetAttribute setKey = (SetAttribute)attribute as SetAttribute;
+							SetAttribute attributeSet = (SetAttribute)attribute;
 							// Set attributes are flattened into "SetName:ChildName" entries, one
 							// per child.
-							attrs.AddRange(setKey.Attributes.Select((Attribute attrib) => { return attribute.DisplayName + ":" + attrib.DisplayName; }));
+							attrs.AddRange(attributeSet.Attributes.Select((Attribute attrib) => { return attribute.DisplayName + ":" + attrib.DisplayName; }));
 						}
 						else
 						{
