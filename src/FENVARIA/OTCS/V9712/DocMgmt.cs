@@ -216,17 +216,17 @@ namespace FENVARIA.OTCS.V9712
                     // Category IDs are narrowed to int here, so IDs above int.MaxValue would not
                     // fit.
                     var category = (int)cat;
-                    var catStr = m_DocMgmtService.GetNode(ref m_Authentication, category);
-                    if (catStr == null)
+                    var categoryNode = m_DocMgmtService.GetNode(ref m_Authentication, category);
+                    if (categoryNode == null)
                     {
                         throw new Exception("The category does not exist: " + category);
                     }
 
-                    var categoryTemplate = m_DocMgmtService.GetCategoryTemplate(ref m_Authentication, catStr.ID);
+                    var categoryTemplate = m_DocMgmtService.GetCategoryTemplate(ref m_Authentication, categoryNode.ID);
                     if (0 < attrGroups.Count)
                     {
                         var bExists = false;
-                        var catId = catStr.ID.ToString();
+                        var catId = categoryNode.ID.ToString();
                         foreach (var ag in attrGroups)
                         {
                             // Adding a dot to both sides matches the category ID as a whole
@@ -324,22 +324,22 @@ namespace FENVARIA.OTCS.V9712
                         // so category 12 matches "12.1" but not "123.1" or "512.1".
                         if ((ag.Key + ".").StartsWith(catId + "."))
                         {
-                            foreach (var i in indexData)
+                            foreach (var indexPair in indexData)
                             {
-                                string attrName, attrValue;
+                                string attrName, attrSetName;
                                 // A key such as "Table:Column" selects a column in a multi-value
                                 // attribute; a key with no colon, or one starting with a colon,
                                 // names a plain attribute.
-                                int j = i.Key.IndexOf(':');
+                                int j = indexPair.Key.IndexOf(':');
                                 if (0 < j)
                                 {
-                                    attrName = i.Key.Substring(0, j);
-                                    attrValue = i.Key.Substring(j + 1);
+                                    attrName = indexPair.Key.Substring(0, j);
+                                    attrSetName = indexPair.Key.Substring(j + 1);
                                 }
                                 else
                                 {
-                                    attrName = i.Key;
-                                    attrValue = "";
+                                    attrName = indexPair.Key;
+                                    attrSetName = "";
                                 }
                                 foreach (var a in ag.Values)
                                 {
@@ -353,17 +353,17 @@ namespace FENVARIA.OTCS.V9712
                                             // an empty table would throw here.
                                             foreach (var dataValue in multiVal.Values[0].Values)
                                             {
-                                                if (attrValue == dataValue.Description)
+                                                if (attrSetName == dataValue.Description)
                                                 {
                                                     bSetIndex = true;
-                                                    SetAttribute(dataValue, i.Value, dateFormat);
+                                                    SetAttribute(dataValue, indexPair.Value, dateFormat);
                                                 }
                                             }
                                         }
                                         else
                                         {
                                             bSetIndex = true;
-                                            SetAttribute(a, i.Value, dateFormat);
+                                            SetAttribute(a, indexPair.Value, dateFormat);
                                         }
                                     }
                                 }
