@@ -162,10 +162,8 @@ namespace FENVARIA.OTCS.EvnoVex
               // name is returned, and in that case the metadata argument is not applied. The
               // lookup and the create are two separate calls, so a folder added in between can
               // make CreateFolder fail.
-              var folder = m_DocMgmtService.GetNodeByName(this.m_Authentication, parentId, name) ??
+              return m_DocMgmtService.GetNodeByName(this.m_Authentication, parentId, name) ??
                          m_DocMgmtService.CreateFolder(m_Authentication, parentId, name, "", metadata);
-
-			  return folder;
             }
             catch (Exception ex)
             {

@@ -54,13 +54,11 @@ namespace FENVARIA.OTCS.V9712
                 {
                     var authentication = new svcV9712Auth.OTAuthentication();
                     userName = Environment.UserName;
-                    var token = authenticationClient.ImpersonateUser(ref authentication, userName);
-                    return token;
+                    return authenticationClient.ImpersonateUser(ref authentication, userName);
                 }
                 else
                 {
-                    var token = authenticationClient.AuthenticateUser(userName, password);
-                    return token;
+                    return authenticationClient.AuthenticateUser(userName, password);
                 }
             }
             catch (Exception e) { throw new Exception("Failed to get token: " + e.Message); }
