@@ -710,11 +710,11 @@ namespace SYTAREL._3.Dialogs
         }
 
         /// <summary>
-        /// set_m_Connector is false only on closing, which leaves the closed connector referenced.
+        /// clearConnector is false only on closing, which leaves the closed connector referenced.
         /// Close failures are swallowed because the dialog is leaving the connected state
         /// regardless.
         /// </summary>
-        private void Disconnect(bool set_m_Connector)
+        private void Disconnect(bool clearConnector)
         {
             try
             {
@@ -722,11 +722,11 @@ namespace SYTAREL._3.Dialogs
                     m_Connector.Close();
             }
             catch (Exception) { }
-            finally { if (set_m_Connector) m_Connector = null; }
+            finally { if (clearConnector) m_Connector = null; }
 
             // Enter goes to Connect when a URL exists, otherwise to Cancel, since OK is disabled
             // until reconnected.
-            AcceptButton = btnConnect.Enabled ? btnConnect : (IButtonControl)btnCancel;
+            AcceptButton = btnConnect.Enabled ? btnConnect : btnCancel;
             grpDocuments.Enabled = false;
             btnOK.Enabled = false;
         }
