@@ -321,7 +321,7 @@ namespace SYTAREL._3
 
             // Connect to CS
             m_Connector = m_Settings.V9712
-                ? (FENVARIA.OTCS.IConnector)new FENVARIA.OTCS.V9712.ConnectorV9712(log, new Uri(m_Settings.Url), m_Settings.UserName, m_Settings.Password, m_Settings.ConnectAsWindowsUser, m_Settings.WebService)
+                ? new FENVARIA.OTCS.V9712.ConnectorV9712(log, new Uri(m_Settings.Url), m_Settings.UserName, m_Settings.Password, m_Settings.ConnectAsWindowsUser, m_Settings.WebService)
                 : new FENVARIA.OTCS.EvnoVex.ConnectorEvnoVex(log, new Uri(m_Settings.Url), m_Settings.UserName, m_Settings.Password, m_Settings.ConnectAsWindowsUser, m_Settings.WebService);
 
             bool isValid = false;
